@@ -1,0 +1,7 @@
+namespace OpenSim_Terminal {
+    /// <summary>
+    /// Interaction logic for App
+    /// </summary>
+    public partial class App : global::System.Windows.Application {
+    }
+}
