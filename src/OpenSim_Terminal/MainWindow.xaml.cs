@@ -18,7 +18,6 @@ namespace OpenSim_Terminal
         /// against it to recognise its own write. It holds null after a lookup that found nothing.
         /// </summary>
         private string _currentSuggestion = "";
-        private string _currentText = "";
         /// <summary>
         /// This is the index where the highlight starts, equal to the typed length at the time of
         /// completion.
@@ -731,9 +730,6 @@ namespace OpenSim_Terminal
                 _currentSuggestion = SuggestionValues.FirstOrDefault(x => x.StartsWith(currentInput));
                 if (_currentSuggestion != null)
                 {
-                    // _currentText only mirrors the chosen suggestion before it is written to the
-                    // box.
-                    _currentText = _currentSuggestion;
                     // The highlight starts right after what the user entered. The user's own
                     // characters stay unselected, and only the added tail is selected.
                     _selectionStart = currentInput.Length;
@@ -746,7 +742,7 @@ namespace OpenSim_Terminal
                     // sees the full suggestion, which equals _currentSuggestion, so it skips
                     // completion. It then stores the full suggestion in _currentInput. Line 756 of
                     // this outer call runs afterwards and overwrites it with the typed prefix.
-                    Input.Text = _currentText;
+                    Input.Text = _currentSuggestion;
                     // Selecting the added tail means the next typed character replaces it. That
                     // gives the prefix-plus-one-character text that line 743 expects.
                     Input.Select(_selectionStart, _selectionLength);
