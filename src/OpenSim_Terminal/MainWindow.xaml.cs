@@ -709,7 +709,7 @@ namespace OpenSim_Terminal
         /// </summary>
         private void TextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
-            // The text is read once at entry. The nested event triggered on line 751 changes
+            // The text is read once at entry. The nested event raised by the write below changes
             // Input.Text, but this method keeps working with what the user actually produced.
             string currentInput = Input.Text;
 
@@ -726,7 +726,7 @@ namespace OpenSim_Terminal
                 // osmtool.sh ..." entry. Repeated entries have no effect beyond their first
                 // occurrence. StartsWith(string) is case-sensitive and culture-sensitive, so "f"
                 // does not reach "Finger". When nothing matches, _currentSuggestion becomes null,
-                // and the check on line 743 then never equals the text.
+                // and the check above then never equals the text.
                 _currentSuggestion = SuggestionValues.FirstOrDefault(x => x.StartsWith(currentInput));
                 if (_currentSuggestion != null)
                 {
@@ -740,11 +740,11 @@ namespace OpenSim_Terminal
                     _selectionLength = _currentSuggestion.Length - currentInput.Length;
                     // Setting Text raises TextChanged again inside this call. That nested call
                     // sees the full suggestion, which equals _currentSuggestion, so it skips
-                    // completion. It then stores the full suggestion in _currentInput. Line 756 of
-                    // this outer call runs afterwards and overwrites it with the typed prefix.
+                    // completion. It then stores the full suggestion in _currentInput. This outer
+                    // call's last line runs afterwards and overwrites it with the typed prefix.
                     Input.Text = _currentSuggestion;
                     // Selecting the added tail means the next typed character replaces it. That
-                    // gives the prefix-plus-one-character text that line 743 expects.
+                    // gives the prefix-plus-one-character text that the check above expects.
                     Input.Select(_selectionStart, _selectionLength);
                 }
             }
