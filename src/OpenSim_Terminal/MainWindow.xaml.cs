@@ -12,7 +12,7 @@ namespace OpenSim_Terminal
         /// prefix, not the completed text, so that typing over or deleting the highlighted tail can
         /// be told apart.
         /// </summary>
-        private string _currentInput = "";
+        private string _previousInput = "";
         /// <summary>
         /// This must be assigned before Input.Text is changed. The re-entrant TextChanged compares
         /// against it to recognise its own write. It holds null after a lookup that found nothing.
@@ -719,7 +719,7 @@ namespace OpenSim_Terminal
             // over the highlight gives prefix plus one character, which is longer, so a new lookup
             // runs. Empty text never gets this far, because its length cannot exceed a stored
             // length.
-            if (currentInput.Length > _currentInput.Length && currentInput != _currentSuggestion)
+            if (currentInput.Length > _previousInput.Length && currentInput != _currentSuggestion)
             {
                 // The first entry in array order wins, so list order decides priority. For
                 // example, "c" completes to "cd /opt" and "bash" stays "bash", not a longer "bash
@@ -740,7 +740,7 @@ namespace OpenSim_Terminal
                     _selectionLength = _currentSuggestion.Length - currentInput.Length;
                     // Setting Text raises TextChanged again inside this call. That nested call
                     // sees the full suggestion, which equals _currentSuggestion, so it skips
-                    // completion. It then stores the full suggestion in _currentInput. This outer
+                    // completion. It then stores the full suggestion in _previousInput. This outer
                     // call's last line runs afterwards and overwrites it with the typed prefix.
                     Input.Text = _currentSuggestion;
                     // Selecting the added tail means the next typed character replaces it. That
@@ -752,7 +752,7 @@ namespace OpenSim_Terminal
             // This always records the text as typed or pasted, not the completed text. The next
             // event compares its length against what the user entered, with the highlighted tail
             // not counted.
-            _currentInput = currentInput;
+            _previousInput = currentInput;
         }
     }
 }
