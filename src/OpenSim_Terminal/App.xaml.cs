@@ -1,7 +1,9 @@
+using System.Windows;
+
 namespace OpenSim_Terminal {
     /// <summary>
     /// Interaction logic for App
     /// </summary>
-    public partial class App : global::System.Windows.Application {
+    public partial class App : Application {
     }
 }
